@@ -1,0 +1,23 @@
+using System;
+using System.Linq;
+using GarvoVex.Utils;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace GarvoVex
+{
+    // Does Excel's part: selects the cells given ("" is empty) and runs the named command.
+    public class Program
+    {
+        public static void Main(string[] args)
+        {
+            var selection = new Excel.Range();
+            selection.Cells = args.Skip(1).Select(value => new Excel.Range { Value = value == "" ? null : value }).ToArray();
+            Globals.ThisAddIn = new ThisAddIn { Application = new Excel.Application { Selection = selection } };
+            typeof(ExcelManager).GetMethod(args[0]).Invoke(null, null);
+            foreach (var cell in selection.Cells)
+            {
+                Console.WriteLine("[" + cell.Value + "]");
+            }
+        }
+    }
+}
