@@ -17,7 +17,7 @@ namespace GarvoVex.Utils
                 {
                     // Empty cells read as null, and numbers or dates are not strings, so they stay
                     // unchanged.
-                    if(item.Value != null && item.Value is string)
+                    if(item.Value != null && item.Value is string && !item.HasFormula)
                     {
                         item.Value = item.Value.ToString().Trim();
                     }
@@ -28,7 +28,7 @@ namespace GarvoVex.Utils
             var selRange = (Excel.Range)Globals.ThisAddIn.Application.Selection;
             foreach (Excel.Range item in selRange.Cells)
             {
-                if (item.Value != null && item.Value is string)
+                if (item.Value != null && item.Value is string && !item.HasFormula)
                 {
                     // Only plain spaces are replaced, so " a b " becomes "ab" but inner tabs
                     // remain.

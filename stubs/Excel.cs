@@ -10,5 +10,6 @@ namespace Microsoft.Office.Interop.Excel
     {
         public object Value;
         public Range[] Cells;
+        public bool HasFormula;
     }
 }
